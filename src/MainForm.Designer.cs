@@ -293,7 +293,6 @@ namespace Zeit
         	// 
         	dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
         	this.dataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-        	this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
         	this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         	this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
 			this.Feiertag,
@@ -302,6 +301,7 @@ namespace Zeit
 			this.Std,
 			this.Min,
 			this.Sek});
+        	this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
         	this.dataGridView1.Location = new System.Drawing.Point(21, 300);
         	this.dataGridView1.Name = "dataGridView1";
         	this.dataGridView1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
@@ -784,7 +784,7 @@ namespace Zeit
         	this.MaximizeBox = false;
         	this.MinimizeBox = false;
         	this.Name = "MainForm";
-        	this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+        	this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
         	this.Text = "Zeit                                                                   " +
         	    "                                                ©SOLLAZO";
         	this.toolTip1.SetToolTip(this, "©SOLLAZO");

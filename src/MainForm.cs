@@ -62,6 +62,7 @@ namespace Zeit
 		}
 		void MainFormLoad(object sender, EventArgs e)
 		{
+			this.Load -= MainFormLoad;	//Mono ruft Load bei jedem neuen Handle erneut auf
 			timerUpdatepruefenFTP.Enabled = true;
 			
 			Durchlauf = 0;
@@ -596,8 +597,7 @@ namespace Zeit
 				  TS.ToString("hh"),
 				  TS.ToString("mm"),
 				 
-				  TS.ToString("ss"),
-				  TS.ToString("ff")
+				  TS.ToString("ss")
 				  };
 				
 				dataGridView1.Rows.Add(Zeile);
