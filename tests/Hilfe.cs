@@ -18,10 +18,18 @@ namespace Zeit.Tests
 
 		/// <summary>
 		/// Ohne Handler zeigt Mono eine Ausnahme aus der Nachrichtenschleife modal an, und der Test hinge.
+		/// Mono stellt noch ausstehendes Neuzeichnen einer Form aus einem früheren Test zu, die schon
+		/// entsorgt ist; diese ObjectDisposedException gehört nicht zum laufenden Test.
 		/// </summary>
 		static Hilfe()
 		{
-			Application.ThreadException += (sender, e) => fehler = e.Exception;
+			Application.ThreadException += (sender, e) =>
+			{
+				if (!(e.Exception is ObjectDisposedException))
+				{
+					fehler = e.Exception;
+				}
+			};
 		}
 
 		static void Pumpen()
