@@ -230,11 +230,14 @@ namespace Zeit
 			
 			
 			
+			// The user's own close only shrinks the form to the strip; Application.Exit (Ende,
+			// Update, WM_QUERYENDSESSION) ends the program.
+			if (e.CloseReason == CloseReason.UserClosing)
+			{
 			klein();
 			
-			// Closing only shrinks the form to the strip; the program ends only through
-			// Application.Exit.
 			e.Cancel = true;
+			}
 		}
 		
 		void Timer1Tick(object sender, EventArgs e)
@@ -1084,8 +1087,8 @@ GetMovFeierTag(myDatum);
 		}
 		
 			/// <summary>
-			/// FormClosing always cancels closing, so on WM_QUERYENDSESSION the application exits
-			/// itself. Otherwise the session end would be held up.
+			/// FormClosing cancels the user's own close, so on WM_QUERYENDSESSION the application
+			/// exits itself. Otherwise the session end would be held up.
 			/// </summary>
 			protected override void WndProc(ref Message m)
     {

@@ -62,6 +62,17 @@ namespace Zeit.Tests
 		}
 
 		[Fact]
+		public void Ende_BeendetDasProgramm()
+		{
+			using (MainForm form = Hilfe.Starten())
+			{
+				Hilfe.Aufruf(form, "EndeToolStripMenuItemClick");
+
+				Assert.False(form.Visible);
+			}
+		}
+
+		[Fact]
 		public void Feiertage_FuelltDieListeUndSchliesstSie()
 		{
 			using (MainForm form = Hilfe.Starten())
