@@ -1123,6 +1123,7 @@ GetMovFeierTag(myDatum);
 		{
 			timer2.Enabled = false;
 			lblAlarm.Visible = false;
+			lblAlarm.Text = "Alarm !";	//groß blendet nur diesen Text aus
 			TopMost = false;
 			
 			

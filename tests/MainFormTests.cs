@@ -121,6 +121,10 @@ namespace Zeit.Tests
 				Hilfe.Aufruf(form, "LblAlarmDoubleClick");
 				Assert.False(lblAlarm.Visible);
 				Assert.False(Hilfe.Feld<System.Windows.Forms.Timer>(form, "timer2").Enabled);
+
+				form.Close();
+				Hilfe.Aufruf(form, "ÖffnenToolStripMenuItemClick");
+				Assert.False(lblAlarm.Visible);
 			}
 		}
 
