@@ -108,14 +108,14 @@ namespace Zeit
 			}
 			else
 			{
-			// The value is written from Color.Name in FarbeToolStripMenuItemClick, so
-			// Color.FromName reads it back.
+			// The value is written with ColorTranslator.ToHtml in FarbeToolStripMenuItemClick, so
+			// FromHtml reads it back, a colour name or #RRGGBB alike.
 			Farbe = myKey.GetValue("Zeit_Farbe").ToString();
-			lblDat.ForeColor = Color.FromName(Farbe);
-						lblZe.ForeColor = Color.FromName(Farbe);
-						lblkw.ForeColor = Color.FromName(Farbe);
-						lblwt.ForeColor = Color.FromName(Farbe);
-						label6.ForeColor = Color.FromName(Farbe);
+			lblDat.ForeColor = ColorTranslator.FromHtml(Farbe);
+						lblZe.ForeColor = ColorTranslator.FromHtml(Farbe);
+						lblkw.ForeColor = ColorTranslator.FromHtml(Farbe);
+						lblwt.ForeColor = ColorTranslator.FromHtml(Farbe);
+						label6.ForeColor = ColorTranslator.FromHtml(Farbe);
 			}
 			
 		}
@@ -411,7 +411,7 @@ namespace Zeit
 			toolTip1.ForeColor = Color.Black;
 			if (Farbe != null)
 			{
-				lblDat.ForeColor = Color.FromName(Farbe);
+				lblDat.ForeColor = ColorTranslator.FromHtml(Farbe);
 			} 
 			else
 			{
@@ -1041,12 +1041,13 @@ GetMovFeierTag(myDatum);
 				lblkw.ForeColor = colorDlg.Color;
 				lblwt.ForeColor = colorDlg.Color;
 				label6.ForeColor = colorDlg.Color;
+				Farbe = ColorTranslator.ToHtml(colorDlg.Color);
 				
 				timer1.Enabled = true;
 				
 			
 								RegistryKey ZiK1 = Registry.CurrentUser.CreateSubKey("SOFTWARE\\SOLLAZO-Soft\\Zeit");
-		    				ZiK1.SetValue("Zeit_Farbe", colorDlg.Color.Name);
+		    				ZiK1.SetValue("Zeit_Farbe", Farbe);
 		    				ZiK1.Close();
 			}
 			else

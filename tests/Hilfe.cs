@@ -113,6 +113,27 @@ namespace Zeit.Tests
 		}
 
 		/// <summary>
+		/// Bestätigt den nächsten modalen Dialog mit OK, wie der Benutzer es täte.
+		/// </summary>
+		public static void DialogBestaetigen()
+		{
+			var timer = new System.Windows.Forms.Timer { Interval = 100 };
+			timer.Tick += (sender, e) =>
+			{
+				foreach (Form f in Application.OpenForms)
+				{
+					if (f.Modal)
+					{
+						timer.Dispose();
+						f.DialogResult = DialogResult.OK;
+						return;
+					}
+				}
+			};
+			timer.Start();
+		}
+
+		/// <summary>
 		/// Legt eine Datei aus dem Build neben die laufende exe (Application.StartupPath), wo Zeit sie sucht.
 		/// </summary>
 		public static string Daneben(string name)

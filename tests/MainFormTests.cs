@@ -175,6 +175,31 @@ namespace Zeit.Tests
 		}
 
 		[Fact]
+		public void Farbe_WirdGespeichertUndBeimStartGelesen()
+		{
+			Color rosa = Color.FromArgb(255, 128, 128);
+			using (MainForm form = Hilfe.Starten())
+			{
+				Hilfe.Feld<ColorDialog>(form, "colorDlg").Color = rosa;
+				Hilfe.DialogBestaetigen();
+				Hilfe.Aufruf(form, "FarbeToolStripMenuItemClick");
+				Hilfe.Aufruf(form, "Timer1Tick");
+
+				Assert.Equal(rosa.ToArgb(), Hilfe.Feld<Label>(form, "lblZe").ForeColor.ToArgb());
+				if (form.GetFeiertag(DateTime.Now) == "")
+				{
+					Assert.Equal(rosa.ToArgb(), Hilfe.Feld<Label>(form, "lblDat").ForeColor.ToArgb());
+				}
+			}
+
+			Hilfe.Setzen("Zeit_Farbe", Hilfe.Wert("Zeit_Farbe"));
+			using (MainForm form = Hilfe.Starten())
+			{
+				Assert.Equal(rosa.ToArgb(), Hilfe.Feld<Label>(form, "lblZe").ForeColor.ToArgb());
+			}
+		}
+
+		[Fact]
 		public void AutoStart_SchreibtUndLoeschtRunEintrag()
 		{
 			using (MainForm form = Hilfe.Starten())
