@@ -695,14 +695,8 @@ namespace Zeit
    case "1/5":
     Feiertag = "Tag der Arbeit";
     break;
-   case "13/5":
-    Feiertag = "Himmelfahrt";
-    break;
    case "31/10":
     Feiertag = "Reformationstag";
-    break;
-   case "22/11":
-    Feiertag = "Buß und Bettag";
     break;
    case "15/8":
     Feiertag = "Mariae Himmelfahrt";
@@ -734,6 +728,12 @@ namespace Zeit
     default:
     Feiertag = GetMovFeierTag(myDatum);
     break;
+  }
+  
+  // Buß und Bettag moves with the weekday, as in the holiday list.
+  if (myDatum.Date == GetBussUndBettag(myDatum.Year))
+  {
+   Feiertag = "Buß und Bettag";
   }
  
 		

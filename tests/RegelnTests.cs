@@ -44,6 +44,18 @@ namespace Zeit.Tests
 		}
 
 		[Fact]
+		public void GetFeiertag_HimmelfahrtUndBussUndBettagAmRichtigenTag()
+		{
+			using (var form = new MainForm())
+			{
+				Assert.Equal("Christi Himmelfahrt", form.GetFeiertag(new DateTime(2026, 5, 14)));
+				Assert.Equal("", form.GetFeiertag(new DateTime(2026, 5, 13)));
+				Assert.Equal("Buß und Bettag", form.GetFeiertag(new DateTime(2026, 11, 18)));
+				Assert.Equal("", form.GetFeiertag(new DateTime(2026, 11, 22)));
+			}
+		}
+
+		[Fact]
 		public void BussUndBettag_LetzterMittwochBisZum22November()
 		{
 			using (var form = new MainForm())
