@@ -1218,7 +1218,7 @@ else
 		void Update()
         {
 			
-			Process.Start(Application.StartupPath + "\\SFTP.exe");
+			Process.Start(Path.Combine(Application.StartupPath, "SFTP.exe"));
 				
             ShowInTaskbar = false;
                 this.Hide();
@@ -1237,7 +1237,7 @@ else
 		#endregion
 		#region TimerupdateFTP
 		/// <summary>
-		/// Runs once, 2 s after load. It swaps in a downloaded DLSFTP.exe as FTP.exe, then opens
+		/// Runs once, 2 s after load. It swaps in a downloaded DLSFTP.exe as SFTP.exe, then opens
 		/// UploadInfo.txt only when its write time differs from the stored one.
 		/// </summary>
 		void TimerUpdatepruefenFTPTick(object sender, EventArgs e)
@@ -1247,7 +1247,7 @@ else
 				{
 				// Copies before deleting, so the new file is in place before its source is
 				// removed.
-				File.Copy(Application.StartupPath + "\\" + "DLSFTP.exe", Application.StartupPath + "\\" + "FTP.exe", true);
+				File.Copy(Application.StartupPath + "\\" + "DLSFTP.exe", Application.StartupPath + "\\" + "SFTP.exe", true);
 				File.Delete(Application.StartupPath + "\\" + "DLSFTP.exe");
 				}
 				
@@ -1267,7 +1267,7 @@ else
 						if (DateTime.FromBinary(k3) != date)
 						{
 						
-							Process.Start(Application.StartupPath + "\\UploadInfo.txt");
+							Process.Start(Path.Combine(Application.StartupPath, "UploadInfo.txt"));
 						}
 						}
 						catch
