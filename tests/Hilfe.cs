@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -141,6 +142,26 @@ namespace Zeit.Tests
 			string ziel = Path.Combine(Application.StartupPath, name);
 			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), ziel, true);
 			return ziel;
+		}
+
+		public static void Wegraeumen(params string[] namen)
+		{
+			foreach (string name in namen)
+			{
+				File.Delete(Path.Combine(Application.StartupPath, name));
+			}
+		}
+
+		/// <summary>
+		/// Wartet bis zu 10 s, dass ein gestarteter Prozess die Datei anlegt.
+		/// </summary>
+		public static bool Erscheint(string pfad)
+		{
+			for (int i = 0; i < 100 && !File.Exists(pfad); i++)
+			{
+				Thread.Sleep(100);
+			}
+			return File.Exists(pfad);
 		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Threading;
@@ -210,6 +211,70 @@ namespace Zeit.Tests
 
 				item.PerformClick();
 				Assert.Null(Registry.GetValue(@"HKEY_CURRENT_USER\" + Hilfe.Run, "Zeit", null));
+			}
+		}
+
+		[Fact]
+		public void Update_StartetSFTPUndBeendetZeit()
+		{
+			Hilfe.Daneben("SFTP.exe");
+			try
+			{
+				using (MainForm form = Hilfe.Starten())
+				{
+					Hilfe.Aufruf(form, "ÖffnenToolStripMenuItemClick");
+					Hilfe.Aufruf(form, "Btn_UpdateClick");
+					Assert.True(Hilfe.Feld<System.Windows.Forms.Timer>(form, "timerUpdate").Enabled);
+					Hilfe.Aufruf(form, "TimerUpdateTick");
+
+					Assert.False(form.Visible);
+					Assert.True(Hilfe.Erscheint(Path.Combine(Application.StartupPath, "UploadInfo.txt")));
+					Assert.True(Hilfe.Erscheint(Path.Combine(Application.StartupPath, "DLSFTP.exe")));
+				}
+			}
+			finally
+			{
+				Hilfe.Wegraeumen("SFTP.exe", "DLSFTP.exe", "UploadInfo.txt");
+			}
+		}
+
+		/// <summary>
+		/// Mono kennt keinen Öffner für .txt; eine ausführbare UploadInfo.txt zeigt, dass Zeit sie an
+		/// Process.Start übergibt.
+		/// </summary>
+		[Fact]
+		public void Updatepruefen_TauschtUpdaterUndOeffnetUploadInfoEinmal()
+		{
+			string geoeffnet = Path.Combine(Path.GetTempPath(), "Zeit_UploadInfo_geoeffnet");
+			string info = Path.Combine(Application.StartupPath, "UploadInfo.txt");
+			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SFTP.exe"), Path.Combine(Application.StartupPath, "DLSFTP.exe"), true);
+			File.WriteAllText(info, "#!/bin/sh\ntouch " + geoeffnet + "\n");
+			Process.Start("chmod", "+x " + info).WaitForExit();
+			File.Delete(geoeffnet);
+			Registry.SetValue(@"HKEY_CURRENT_USER\" + Hilfe.Schluessel, "Upload_DT", new DateTime(2020, 1, 1).ToBinary(), RegistryValueKind.QWord);
+			try
+			{
+				using (MainForm form = Hilfe.Starten())
+				{
+					Hilfe.Aufruf(form, "TimerUpdatepruefenFTPTick");
+					Assert.False(File.Exists(Path.Combine(Application.StartupPath, "DLSFTP.exe")));
+					Assert.True(File.Exists(Path.Combine(Application.StartupPath, "SFTP.exe")));
+					Assert.True(Hilfe.Erscheint(geoeffnet));
+					form.Close();
+				}
+
+				File.Delete(geoeffnet);
+				using (MainForm form = Hilfe.Starten())
+				{
+					Hilfe.Aufruf(form, "TimerUpdatepruefenFTPTick");
+					Thread.Sleep(1000);
+					Assert.False(File.Exists(geoeffnet));
+				}
+			}
+			finally
+			{
+				Hilfe.Wegraeumen("SFTP.exe", "DLSFTP.exe", "UploadInfo.txt");
+				File.Delete(geoeffnet);
 			}
 		}
 
