@@ -137,11 +137,9 @@ namespace Zeit.Tests
 		/// <summary>
 		/// Legt eine Datei aus dem Build neben die laufende exe (Application.StartupPath), wo Zeit sie sucht.
 		/// </summary>
-		public static string Daneben(string name)
+		public static void Daneben(string name, string ziel = null)
 		{
-			string ziel = Path.Combine(Application.StartupPath, name);
-			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), ziel, true);
-			return ziel;
+			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), Path.Combine(Application.StartupPath, ziel ?? name), true);
 		}
 
 		public static void Wegraeumen(params string[] namen)

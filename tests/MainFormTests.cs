@@ -151,7 +151,7 @@ namespace Zeit.Tests
 		[Fact]
 		public void MitSound_WirdGespeichertUndBeimStartGelesen()
 		{
-			string wav = Hilfe.Daneben("Alarm.wav");
+			Hilfe.Daneben("Alarm.wav");
 			try
 			{
 				using (MainForm form = Hilfe.Starten())
@@ -171,7 +171,7 @@ namespace Zeit.Tests
 			}
 			finally
 			{
-				File.Delete(wav);
+				Hilfe.Wegraeumen("Alarm.wav");
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace Zeit.Tests
 		{
 			string geoeffnet = Path.Combine(Path.GetTempPath(), "Zeit_UploadInfo_geoeffnet");
 			string info = Path.Combine(Application.StartupPath, "UploadInfo.txt");
-			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SFTP.exe"), Path.Combine(Application.StartupPath, "DLSFTP.exe"), true);
+			Hilfe.Daneben("SFTP.exe", "DLSFTP.exe");
 			File.WriteAllText(info, "#!/bin/sh\ntouch " + geoeffnet + "\n");
 			Process.Start("chmod", "+x " + info).WaitForExit();
 			File.Delete(geoeffnet);
