@@ -1257,7 +1257,7 @@ else
 						{
 						long k3 = (long)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\SOLLAZO-Soft\" + Application.ProductName,
     "Upload_DT",
-    RegistryValueKind.QWord);
+    0L);
 						
 						FileInfo f = new FileInfo(Application.StartupPath + "\\" + "UploadInfo.txt");
 						

@@ -251,7 +251,6 @@ namespace Zeit.Tests
 			File.WriteAllText(info, "#!/bin/sh\ntouch " + geoeffnet + "\n");
 			Process.Start("chmod", "+x " + info).WaitForExit();
 			File.Delete(geoeffnet);
-			Registry.SetValue(@"HKEY_CURRENT_USER\" + Hilfe.Schluessel, "Upload_DT", new DateTime(2020, 1, 1).ToBinary(), RegistryValueKind.QWord);
 			try
 			{
 				using (MainForm form = Hilfe.Starten())
