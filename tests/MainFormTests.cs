@@ -228,6 +228,7 @@ namespace Zeit.Tests
 					Hilfe.Aufruf(form, "TimerUpdateTick");
 
 					Assert.False(form.Visible);
+					Assert.False(File.Exists(Path.Combine(Application.StartupPath, "UploadInfo.txt")));
 					Assert.True(Hilfe.Erscheint(Path.Combine(Application.StartupPath, "UploadInfo.txt")));
 					Assert.True(Hilfe.Erscheint(Path.Combine(Application.StartupPath, "DLSFTP.exe")));
 				}
