@@ -807,9 +807,9 @@ GetMovFeierTag(myDatum);
     i = c - (c / 4) - ((c - k) / 3) + 19 * n + 15;
  
     h1 = i - 30 * (i / 30);
-    // Corrects h1 only in the rare cases where h1 is 28, or 27 with n above 10; otherwise the
+    // Corrects h1 only in the rare cases where h1 is 29, or 28 with n above 10; otherwise the
     // subtracted term is zero.
-    h1 = h1 - ((h1 / 28) * ((1 - (h1 / 28)) * (29 / (h1 + 1)) * ((21 - n) / 11)));
+    h1 = h1 - ((h1 / 28) * (1 - (h1 / 28) * (29 / (h1 + 1)) * ((21 - n) / 11)));
  
     l = jahr + (jahr / 4) + h1 + 2 - c + (c / 4);
  
