@@ -1231,6 +1231,7 @@ else
 		#region TimerUpdate
 		void TimerUpdateTick(object sender, EventArgs e)
 		{
+			timerUpdate.Enabled = false;
 			Update();
 		}
 		
