@@ -799,7 +799,7 @@ GetMovFeierTag(myDatum);
 		 /// </summary>
 		 private DateTime GetOstersonntag(int jahr)
   {
-    int h1, days, schalttag, Monat, Tag, c, n, i, k, j, l;
+    int h1, days, Monat, Tag, c, n, i, k, l;
  
     c = jahr / 100;
     n = jahr - 19 * (jahr / 19);
