@@ -1215,7 +1215,7 @@ else
 		/// Starts SFTP.exe, hides the form and waits 2 s before exiting. Exit goes through
 		/// Application.Exit, because closing the form only shrinks it.
 		/// </summary>
-		void Update()
+		void UpdateStarten()
         {
 			
 			Process.Start(Path.Combine(Application.StartupPath, "SFTP.exe"));
@@ -1232,7 +1232,7 @@ else
 		void TimerUpdateTick(object sender, EventArgs e)
 		{
 			timerUpdate.Enabled = false;
-			Update();
+			UpdateStarten();
 		}
 		
 		#endregion
