@@ -185,8 +185,6 @@ namespace Zeit
 			// otherwise the setting is removed.
 			if (File.Exists(Application.StartupPath + "\\" + @"Alarm.wav"))
 			{
-				SoundPlayer simpleSound = new SoundPlayer(Application.StartupPath + "\\" + @"Alarm.wav");
-			
 				mitSoundToolStripMenuItem.Checked = true;
 				}
 			else
@@ -268,8 +266,7 @@ namespace Zeit
 		TimeSpan ts8 = DateTime.Parse("23:59:59 31/12/" + Jahrakt) - DateTime.Now;
 		lbl_Silvester.Text = ts8.ToString(@"dd\.hh\:mm\:ss");
 		
-		DateTime var = dateTimePicker1.Value;
-		lbl_variabel.Text = (var-DateTime.Now).ToString(@"dd\.hh\:mm\:ss\:ff");
+		lbl_variabel.Text = (dateTimePicker1.Value-DateTime.Now).ToString(@"dd\.hh\:mm\:ss\:ff");
 		
 		int Tag, Monat, Jahr;
 		GetZeitraum(dateTimePicker1.Value,DateTime.Now, out Tag, out Monat, out Jahr);
@@ -975,7 +972,6 @@ GetMovFeierTag(myDatum);
 		
 		void MainFormMouseClick(object sender, MouseEventArgs e)
 		{
-		MouseButtons NM = e.Button;
 		}
 		
 		void MainFormDoubleClick(object sender, EventArgs e)
@@ -1068,9 +1064,6 @@ GetMovFeierTag(myDatum);
         {
             // Add the value in the registry so that the application runs at startup
             key.SetValue("Zeit", "\"" + Application.ExecutablePath + "\"");
-
-            // To check the value
-            string test = (string)key.GetValue("Zeit");
         }
     }
     else
@@ -1080,9 +1073,6 @@ GetMovFeierTag(myDatum);
         {
             // Remove the value from the registry so that the application doesn't start
             key.DeleteValue("Zeit", false);
-
-            // To check the value
-            string test = (string)key.GetValue("Zeit");
         }
     }
 		}
