@@ -263,8 +263,8 @@ namespace Zeit
 		
 		// Counts down to the last second of this year; the string relies on the culture accepting
 		// time followed by day/month/year.
-		TimeSpan ts8 = DateTime.Parse("23:59:59 31/12/" + Jahrakt) - DateTime.Now;
-		lbl_Silvester.Text = ts8.ToString(@"dd\.hh\:mm\:ss");
+		TimeSpan Zeit_bis_Silvester = DateTime.Parse("23:59:59 31/12/" + Jahrakt) - DateTime.Now;
+		lbl_Silvester.Text = Zeit_bis_Silvester.ToString(@"dd\.hh\:mm\:ss");
 		
 		lbl_variabel.Text = (dateTimePicker1.Value-DateTime.Now).ToString(@"dd\.hh\:mm\:ss\:ff");
 		
@@ -1246,7 +1246,7 @@ else
 					{
 						try
 						{
-						long k3 = (long)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\SOLLAZO-Soft\" + Application.ProductName,
+						long Upload_DT = (long)Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\SOLLAZO-Soft\" + Application.ProductName,
     "Upload_DT",
     0L);
 						
@@ -1255,7 +1255,7 @@ else
 						DateTime date = f.LastWriteTime;
 						
 						
-						if (DateTime.FromBinary(k3) != date)
+						if (DateTime.FromBinary(Upload_DT) != date)
 						{
 						
 							Process.Start(Path.Combine(Application.StartupPath, "UploadInfo.txt"));
