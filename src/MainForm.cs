@@ -622,9 +622,7 @@ namespace Zeit
 		{
 			CultureInfo ORG = CultureInfo.CurrentCulture;
 
-   int kw_DE = ORG.Calendar.GetWeekOfYear(Datum, ORG.DateTimeFormat.CalendarWeekRule, ORG.DateTimeFormat.FirstDayOfWeek);
-   
-   return kw_DE;
+   return ORG.Calendar.GetWeekOfYear(Datum, ORG.DateTimeFormat.CalendarWeekRule, ORG.DateTimeFormat.FirstDayOfWeek);
 		}
 		
 		
@@ -679,11 +677,10 @@ namespace Zeit
     string Feiertag = "";
  
    string Datum;
-  int i = myDatum.Day;
 
   // The key is day/month without leading zeros, for example 3/10, so the case labels must be
   // written the same way.
-  Datum = i.ToString() + "/" + myDatum.Month.ToString();
+  Datum = myDatum.Day.ToString() + "/" + myDatum.Month.ToString();
   switch (Datum)
   {
    case "1/1":
@@ -1341,7 +1338,6 @@ else
 		/// </summary>
 		public static DateTime GetLastWeekday(DateTime startDate, DayOfWeek targetDayOfWeek)
         {
-            var result = startDate;
             var current = startDate.DayOfWeek;
             if (current == targetDayOfWeek) return startDate;
 
@@ -1352,7 +1348,7 @@ else
             else if (current > targetDayOfWeek)
                 delta = (int)targetDayOfWeek - (int)current;
 
-            return result.AddDays(delta);
+            return startDate.AddDays(delta);
         }
 		
 		
