@@ -385,14 +385,14 @@ namespace Zeit
 		
 		// Feiertag heute
 		
-		string SD;
-		SD = GetFeiertag(DateTime.Now);
+		string Feiertag_heute;
+		Feiertag_heute = GetFeiertag(DateTime.Now);
 		
-		if (SD != "")
+		if (Feiertag_heute != "")
 		{
-			label14.Text = "Heute feiern wir " + SD;
+			label14.Text = "Heute feiern wir " + Feiertag_heute;
 			
-			toolTip1.SetToolTip(lblDat, "Heute feiern wir " + SD);
+			toolTip1.SetToolTip(lblDat, "Heute feiern wir " + Feiertag_heute);
 			
 			// Holiday highlighting overrides the user colour. The else branch restores Farbe, or
 			// black when none is stored.
