@@ -503,7 +503,7 @@ namespace Zeit
 			
 			int ZaehlerFT;
 			
-			string FZeit;
+			string FZeit_Text;
 			string Stri;
 			string Strm;
 			DateTime Fzeit;
@@ -552,9 +552,9 @@ namespace Zeit
 				if ((MonatFT > MonatAkt)||(MonatFT == MonatAkt && TagFT > TagAkt ))
 				{
 					
-				FZeit = Stri + TagFT + "/" + Strm + MonatFT + "/" + Jahrakt;
+				FZeit_Text = Stri + TagFT + "/" + Strm + MonatFT + "/" + Jahrakt;
 				
-				Fzeit = DateTime.Parse(FZeit);
+				Fzeit = DateTime.Parse(FZeit_Text);
 				}
 				else 
 				{
@@ -562,9 +562,9 @@ namespace Zeit
 					Noch_Vergangen = Noch_Vergangen + 1;
 					string Jahr_k = Noch_Vergangen.ToString();
 					
-					FZeit = Stri + TagFT + "/" + Strm + MonatFT + "/" + Jahr_k;
+					FZeit_Text = Stri + TagFT + "/" + Strm + MonatFT + "/" + Jahr_k;
 				
-				Fzeit = DateTime.Parse(FZeit);
+				Fzeit = DateTime.Parse(FZeit_Text);
 				}
 				
 				
